@@ -1,0 +1,23 @@
+namespace gartaNo.Common.Dto;
+
+public partial class Iccat1
+{
+    /// <summary>
+    /// Category code synced from the accounting system; Description must be set.
+    /// </summary>
+    public string Code { get; set; }
+
+    public string Description { get; set; }
+
+    public bool? Inactive { get; set; }
+
+    public int? RecordRevision { get; set; }
+
+    public DateTime? SyncCreateDate { get; set; }
+
+    public DateTime? SyncModifiedDate { get; set; }
+
+    public DateTime? SyncCheckedDate { get; set; }
+
+    public DateTime? SyncDeletedDate { get; set; }
+}
