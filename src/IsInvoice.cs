@@ -192,14 +192,13 @@ public partial class IsInvoice
     public DateTime? DtRecurEndDate { get; set; }
 
     /// <summary>
-    /// The three recurrence fields are typed as dates despite their S prefix; frequency text will
-    /// not fit.
+    /// The three recurrence fields hold text, as their S prefix shows.
     /// </summary>
-    public DateTime? SRecurFrequency { get; set; }
+    public string? SRecurFrequency { get; set; }
 
-    public DateTime? SRecurDeliveryRule { get; set; }
+    public string? SRecurDeliveryRule { get; set; }
 
-    public DateTime? SRecurPayToken { get; set; }
+    public string? SRecurPayToken { get; set; }
 
     /// <summary>
     /// Gateway surcharge, kept apart from the charge totals above.

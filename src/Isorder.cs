@@ -180,12 +180,11 @@ namespace gartaNo.Common.Dto
         public DateTime? DtRecurStartDate { get; set; }
         public DateTime? DtRecurEndDate { get; set; }
         /// <summary>
-        /// These three recurrence fields are typed as dates although their names carry the string
-        /// prefix; a value given to them must be a DateTime or null.
+        /// These three recurrence fields hold text, as the string prefix of their names shows.
         /// </summary>
-        public DateTime? SRecurFrequency { get; set; }
-        public DateTime? SRecurDeliveryRule { get; set; }
-        public DateTime? SRecurPayToken { get; set; }
+        public string? SRecurFrequency { get; set; }
+        public string? SRecurDeliveryRule { get; set; }
+        public string? SRecurPayToken { get; set; }
         public string? SSourcePlatform { get; set; }
         public int? LRedeemedRewardPoints { get; set; }
 
