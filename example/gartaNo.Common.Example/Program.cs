@@ -5,9 +5,9 @@ using gartaNo.Common.Bto.IssueStockReturnStock;
 using gartaNo.Common.Dictionary;
 using gartaNo.Common.Dto;
 
-// A calling program's part: it builds the library's objects for each job and prints what they give back.
+// A calling program: it builds the library's objects, one part at a time, and prints what they give back.
 
-// Job 2: entity rows linked through their navigation members.
+// Entity rows linked through their navigation members.
 var status = new EventAttendeeStatus { EventAttendeeStatusId = 1, Name = "Booked" };
 var concert = new Event { EventId = 10, Code = "EV10", Name = "Summer concert", EventDate = new DateTime(2026, 12, 20) };
 foreach (var attendeeId in new[] { 101, 102 })
@@ -30,20 +30,20 @@ var application = new AspnetApplication
 };
 var shared = new AspnetPersonalizationAllUser { PathId = path.PathId, Path = path };
 var personal = new AspnetPersonalizationPerUser { Id = Guid.NewGuid(), PathId = path.PathId, UserId = user.UserId, Path = path, User = user };
-Console.WriteLine($"Job 2 entities: event {concert.Code} has attendees {string.Join(", ", concert.EventAttendees.Select(a => $"{a.Attendee.AttendeeId} ({a.EventAttendeeStatus.Name})"))}; " +
+Console.WriteLine($"Entities: event {concert.Code} has attendees {string.Join(", ", concert.EventAttendees.Select(a => $"{a.Attendee.AttendeeId} ({a.EventAttendeeStatus.Name})"))}; " +
                   $"application {application.ApplicationName} has {application.AspnetMemberships.Count} membership, {application.AspnetPaths.Count} path, {application.AspnetRoles.Count} role, {application.AspnetUsers.Count} user; " +
                   $"shared settings on the application's path: {shared.Path == application.AspnetPaths.First()}; per-user settings for its user: {personal.User!.UserId == user.UserId}");
 
-// Job 3: product hierarchy.
+// Product hierarchy.
 var jacket = new Isproduct { LProductId = 1, SProductCode = "JACKET", BIsSuperProduct = true };
 foreach (var code in new[] { "JACKET-S", "JACKET-M" })
     jacket.ChildProducts.Add(new Isproduct { LProductId = jacket.ChildProducts.Count + 2, SProductCode = code, SuperProduct = jacket });
 var small = jacket.ChildProducts.First();
 small.StoreroomStock = new IsSrStoreroomStock();
-Console.WriteLine($"Job 3 products: {jacket.SProductCode} has children {string.Join(", ", jacket.ChildProducts.Select(c => $"{c.SProductCode} under {c.SuperProduct?.SProductCode}"))}; " +
+Console.WriteLine($"Products: {jacket.SProductCode} has children {string.Join(", ", jacket.ChildProducts.Select(c => $"{c.SProductCode} under {c.SuperProduct?.SProductCode}"))}; " +
                   $"{small.SProductCode} has stock: {small.StoreroomStock != null}; a product with no stock collection reads {(jacket.StoreroomStock == null ? "null" : "a row")}");
 
-// Job 4: report request parameters.
+// Report request parameters.
 var report = new ReportRequest
 {
     WebReportId = 7,
@@ -55,10 +55,10 @@ var report = new ReportRequest
         new ReportRequestParameter { Name = "ClubId", DataType = "I", Value = "abc" },
     ],
 };
-Console.WriteLine($"Job 4 report {report.WebReportId}: " +
+Console.WriteLine($"Report {report.WebReportId}: " +
                   string.Join("; ", report.Parameters.Select(p => $"{p.SqlName} = {p.SqlValue ?? "null"} ({p.SqlValue?.GetType().Name ?? "no value"})")));
 
-// Job 5: sales order save request.
+// Sales order save request.
 var save = new SaveSalesOrder
 {
     oOrderHeaderData = new SalesOrder { lCustomerID = 3, lLoginID = 8, sOrderNumber = "SO-1001", sTransferStatus = IsOrderTransferStatusDictionary.B, dtOrderDate = new DateTime(2026, 12, 13) },
@@ -68,9 +68,9 @@ var save = new SaveSalesOrder
         new LineItems { lProductId = 3, lLineQuantityOrdered = 2, lLineNumber = 2, sUOM = "EA" },
     ],
 };
-Console.WriteLine($"Job 5 sales order with {save.lstOrderLine.Count} lines: {save}; without a header: {new SaveSalesOrder()}");
+Console.WriteLine($"Sales order with {save.lstOrderLine.Count} lines: {save}; without a header: {new SaveSalesOrder()}");
 
-// Job 6: stock issue and return.
+// Stock issue and return.
 var issue = new IssueStockInfo { StoreroomId = 4, ProductId = 2, WorkpackId = 9, Qty = 1, Date = new DateTime(2026, 12, 13), IssueTo = "A. Worker" };
 var returned = new ReturnStockInfo { StoreroomId = issue.StoreroomId, StoreroomManagerId = 5, ProductId = issue.ProductId, Qty = 1 };
 var errors = new List<ValidationResult>();
@@ -79,18 +79,18 @@ var candidate = new CandidateProductToBeIssued { ProductId = 1, ProductCode = "J
 candidate.ChildProducts.Add(new CandidateProductToBeIssued { ProductId = 2, ProductCode = "JACKET-S", ProductLevel = ProductDictionary.CHILD_PRODUCT, SuperProductId = 1 });
 candidate.ChildProducts.Add(new CandidateProductToBeIssued { ProductId = 3, ProductCode = "JACKET-M", ProductLevel = ProductDictionary.CHILD_PRODUCT, SuperProductId = 1, WorkpackCode = "WP9" });
 var history = new IssueHistoryResult { TransactionId = 77, ProductId = issue.ProductId, ProductCode = "JACKET-S", Qty = issue.Qty, TransactionStatus = "Issued", DateInfo = "2026-12-13" };
-Console.WriteLine($"Job 6 issue of product {issue.ProductId} to {issue.IssueTo}; return without a transaction valid: {valid}, {string.Join(" ", errors.Select(e => e.ErrorMessage))}");
+Console.WriteLine($"Issue of product {issue.ProductId} to {issue.IssueTo}; return without a transaction valid: {valid}, {string.Join(" ", errors.Select(e => e.ErrorMessage))}");
 Console.WriteLine($"  candidate {candidate.ProductCode} ({candidate.ProductLevel}) workpack product: {candidate.IsWpProduct}; children: " +
                   string.Join(", ", candidate.ChildProducts.Select(c => $"{c.ProductCode} ({c.ProductLevel}) workpack product: {c.IsWpProduct}")));
 Console.WriteLine($"  history: {history}");
 
-// Job 7: log and summary texts.
+// Log and summary texts.
 var storeroom = new IsSrStoreroom { Id = 4, Name = "Main store", CustomerId = 3, Iscustomer = new Iscustomer { SCustomerName = "Acme" }, IsSrStoreroomSettings = [new IsSrStoreroomSetting(), new IsSrStoreroomSetting()] };
 var order = new IsSrReplenishmentOrder { Id = 12, StoreroomId = storeroom.Id, DueDate = new DateOnly(2026, 12, 31), Status = RoStatusDictionary.PENDING, Type = RoTypeDictionary.REPLENISHMENT, IsSrStoreroom = storeroom };
 var login = new Islogin { LLoginId = 8, SLoginCode = "worker", SPassword = "secret", STotpsecretKey = "totp-secret" };
 var wpUser = new IsWpUser { LWpUserId = 6, SFirstName = "Ann", DtCreatedDate = new DateTime(2026, 1, 2, 15, 30, 0) };
 var wpStatus = new WpUserWithIssueStatus { LWpUserId = 6, SFirstName = "Ann", DtCreatedDate = wpUser.DtCreatedDate, HasWorkpack = true };
-Console.WriteLine("Job 7 texts:");
+Console.WriteLine("Texts:");
 Console.WriteLine($"  replenishment order: {order}");
 Console.WriteLine($"  storeroom: {storeroom}");
 Console.WriteLine($"  address: {new IscustomerAddress { LCustomerId = 3, SAddress1 = "1 High St", SPostCode = "1010" }}");
@@ -104,8 +104,8 @@ Console.WriteLine($"  sales order: {save.oOrderHeaderData}");
 Console.WriteLine("  statistics:");
 Console.WriteLine(new StoreroomStatisticBto { CustomerName = "Acme", StoreroomCount = 1, TotalReplenishmentOrders = 1 });
 
-// Job 8: codes.
-Console.WriteLine($"Job 8 codes: role {Enums.UserRole.SrMgr} = {(int)Enums.UserRole.SrMgr}; settings {string.Join(", ", Enum.GetValues<Enums.StoreroomSettingDef>().Select(s => $"{s}={(int)s}"))}; " +
+// Codes.
+Console.WriteLine($"Codes: role {Enums.UserRole.SrMgr} = {(int)Enums.UserRole.SrMgr}; settings {string.Join(", ", Enum.GetValues<Enums.StoreroomSettingDef>().Select(s => $"{s}={(int)s}"))}; " +
                   $"scenario {Enums.RoDuePonScenario.DueButMissingPon} = {(int)Enums.RoDuePonScenario.DueButMissingPon}; " +
                   $"transactions issue {IsSrTransactionDictionary.Issue}, return {IsSrTransactionDictionary.Return}, issue then returned {IsSrTransactionDictionary.IssueThenReturned}; " +
                   $"stock '{StockStatusDictionary.READY}', email '{EmailTransactionDictionary.ReachAlertQty}' {EmailTransactionStatusDictionary.Pending}: '{EmailTransactionReturnDictionary.EmailEventInsertedSuccessfully}', " +
